@@ -1,0 +1,4 @@
+using UnityEngine;
+[System.Serializable]
+
+public enum ControlState{WaitingForFirstTouch,WaitingForSecondTouch,MovingCharacter,WaitingForMovement,ZoomingCamera,RotatingCamera,WaitingForNoFingers}

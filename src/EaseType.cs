@@ -1,0 +1,4 @@
+using UnityEngine;
+[System.Serializable]
+
+public enum EaseType{None, In, Out, InOut}
