@@ -12,7 +12,7 @@ var a = new ac { basla = new GUITexture() };
 var c = new çıkış { cikis = new GUITexture() };
 var g = new gecme1();
 var p = new pause();
-var k = new kapak().Main();
+var k = new kapak().Start();
 bool waiting = k.MoveNext();
 float waited = 0;
 string line;

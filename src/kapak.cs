@@ -4,7 +4,7 @@ using System.Collections;
 
 public class kapak : MonoBehaviour {
 
-public virtual IEnumerator Main()
+public virtual IEnumerator Start()
 {
 
 // Waits five seconds of scaled time, so it takes longer if Time.timeScale was set below 1.
