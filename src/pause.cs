@@ -11,9 +11,7 @@ public virtual void OnGUI ()
 
 {
 
-bool a = true;
-
-if(durdur == a)
+if(durdur)
 {
 // OnGUI runs every frame, so the time scale is reapplied each frame while paused and play stays
 // frozen.
